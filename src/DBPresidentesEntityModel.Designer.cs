@@ -1,11 +1,16 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Alumno), "Alumno_Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Alumno_Curso), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Curso), "Alumno_Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Alumno_Curso), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Docente", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Docente), "Curso", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Curso), true)]
+
 namespace EntityFrameworkTest
 {
     /// <summary>
     /// There are no comments for DB_PresidentesEntities in the schema.
     /// </summary>
-    public partial class DB_PresidentesEntities : global::System.Data.Objects.ObjectContext
+    public partial class DB_PresidentesEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         /// <summary>
         /// Initializes a new DB_PresidentesEntities object using the connection string found in the 'DB_PresidentesEntities' section of the application configuration file.
@@ -30,7 +35,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// Initialize a new DB_PresidentesEntities object.
         /// </summary>
-        public DB_PresidentesEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public DB_PresidentesEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "DB_PresidentesEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
@@ -40,7 +45,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Presidentes in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Presidentes> Presidentes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Presidentes> Presidentes
         {
             get
             {
@@ -55,7 +60,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Alumno in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Alumno> Alumno
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Alumno> Alumno
         {
             get
             {
@@ -70,7 +75,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Alumno_Curso in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Alumno_Curso> Alumno_Curso
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Alumno_Curso> Alumno_Curso
         {
             get
             {
@@ -85,7 +90,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Curso in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Curso> Curso
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Curso> Curso
         {
             get
             {
@@ -100,7 +105,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Docente in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Docente> Docente
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Docente> Docente
         {
             get
             {
@@ -115,7 +120,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Usuarios in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Usuarios> Usuarios
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Usuarios> Usuarios
         {
             get
             {
@@ -183,17 +188,17 @@ namespace EntityFrameworkTest
 
         #region ObjectSet Fields
 
-        private global::System.Data.Objects.ObjectSet<Presidentes> _Presidentes;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Presidentes> _Presidentes;
 
-        private global::System.Data.Objects.ObjectSet<Alumno> _Alumno;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Alumno> _Alumno;
 
-        private global::System.Data.Objects.ObjectSet<Alumno_Curso> _Alumno_Curso;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Alumno_Curso> _Alumno_Curso;
 
-        private global::System.Data.Objects.ObjectSet<Curso> _Curso;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Curso> _Curso;
 
-        private global::System.Data.Objects.ObjectSet<Docente> _Docente;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Docente> _Docente;
 
-        private global::System.Data.Objects.ObjectSet<Usuarios> _Usuarios;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Usuarios> _Usuarios;
 
         #endregion
 
@@ -206,8 +211,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Alumno")]
-    public partial class Alumno : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Alumno")]
+    public partial class Alumno : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Alumno object.
@@ -231,7 +236,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int num_carnet
         {
             get
@@ -244,7 +249,7 @@ namespace EntityFrameworkTest
                 {
                     Onnum_carnetChanging(value);
                     ReportPropertyChanging("num_carnet");
-                    _num_carnet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _num_carnet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("num_carnet");
                     Onnum_carnetChanged();
                 }
@@ -258,7 +263,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int dni
         {
             get
@@ -269,7 +274,7 @@ namespace EntityFrameworkTest
             {
                 Ondni_Changing(value);
                 ReportPropertyChanging("dni");
-                _dni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dni");
                 Ondni_Changed();
             }
@@ -282,7 +287,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string nombres
         {
             get
@@ -293,7 +298,7 @@ namespace EntityFrameworkTest
             {
                 OnnombresChanging(value);
                 ReportPropertyChanging("nombres");
-                _nombres = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nombres = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nombres");
                 OnnombresChanged();
             }
@@ -306,7 +311,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string apellidos
         {
             get
@@ -317,7 +322,7 @@ namespace EntityFrameworkTest
             {
                 OnapellidosChanging(value);
                 ReportPropertyChanging("apellidos");
-                _apellidos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _apellidos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("apellidos");
                 OnapellidosChanged();
             }
@@ -330,7 +335,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int celular
         {
             get
@@ -341,7 +346,7 @@ namespace EntityFrameworkTest
             {
                 OncelularChanging(value);
                 ReportPropertyChanging("celular");
-                _celular = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _celular = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("celular");
                 OncelularChanged();
             }
@@ -357,19 +362,19 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno_Curso")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno_Curso")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Alumno_Curso> Alumno_Curso
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Alumno_Curso> Alumno_Curso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno_Curso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno_Curso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno_Curso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno_Curso", value);
                 }
             }
         }
@@ -382,8 +387,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Alumno_Curso")]
-    public partial class Alumno_Curso : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Alumno_Curso")]
+    public partial class Alumno_Curso : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Alumno_Curso object.
@@ -402,7 +407,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// There are no comments for Property id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id
         {
@@ -416,7 +421,7 @@ namespace EntityFrameworkTest
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -429,7 +434,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id_alumno
         {
@@ -443,7 +448,7 @@ namespace EntityFrameworkTest
                 {
                     Onid_alumnoChanging(value);
                     ReportPropertyChanging("id_alumno");
-                    _id_alumno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_alumno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_alumno");
                     Onid_alumnoChanged();
                 }
@@ -456,7 +461,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id_curso
         {
@@ -470,7 +475,7 @@ namespace EntityFrameworkTest
                 {
                     Onid_cursoChanging(value);
                     ReportPropertyChanging("id_curso");
-                    _id_curso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id_curso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id_curso");
                     Onid_cursoChanged();
                 }
@@ -487,17 +492,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Alumno Alumno
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno").Value = value;
             }
         }
         /// <summary>
@@ -505,17 +510,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Alumno> AlumnoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Alumno> AlumnoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Alumno>("DB_PresidentesModel.FK_Alumno_Curso_Alumno", "Alumno", value);
                 }
             }
         }
@@ -524,17 +529,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Curso")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Curso")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Curso Curso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso").Value = value;
             }
         }
         /// <summary>
@@ -542,17 +547,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Curso> CursoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Curso> CursoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Curso", value);
                 }
             }
         }
@@ -565,8 +570,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Curso")]
-    public partial class Curso : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Curso")]
+    public partial class Curso : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Curso object.
@@ -587,7 +592,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id
         {
@@ -601,7 +606,7 @@ namespace EntityFrameworkTest
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -615,7 +620,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string nombre
         {
             get
@@ -626,7 +631,7 @@ namespace EntityFrameworkTest
             {
                 OnnombreChanging(value);
                 ReportPropertyChanging("nombre");
-                _nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nombre");
                 OnnombreChanged();
             }
@@ -639,7 +644,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int creditos
         {
             get
@@ -650,7 +655,7 @@ namespace EntityFrameworkTest
             {
                 OncreditosChanging(value);
                 ReportPropertyChanging("creditos");
-                _creditos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _creditos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("creditos");
                 OncreditosChanged();
             }
@@ -662,7 +667,7 @@ namespace EntityFrameworkTest
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int id_docente
         {
@@ -674,7 +679,7 @@ namespace EntityFrameworkTest
             {
                 Onid_docenteChanging(value);
                 ReportPropertyChanging("id_docente");
-                _id_docente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _id_docente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("id_docente");
                 Onid_docenteChanged();
             }
@@ -690,19 +695,19 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Alumno_Curso")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Alumno_Curso")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Alumno_Curso> Alumno_Curso
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Alumno_Curso> Alumno_Curso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Alumno_Curso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Alumno_Curso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Alumno_Curso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alumno_Curso>("DB_PresidentesModel.FK_Alumno_Curso_Curso", "Alumno_Curso", value);
                 }
             }
         }
@@ -711,17 +716,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Docente")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Docente")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Docente Docente
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente").Value = value;
             }
         }
         /// <summary>
@@ -729,17 +734,17 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Docente> DocenteReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Docente> DocenteReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Docente>("DB_PresidentesModel.FK_Curso_Docente", "Docente", value);
                 }
             }
         }
@@ -752,8 +757,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Docente")]
-    public partial class Docente : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Docente")]
+    public partial class Docente : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Docente object.
@@ -777,7 +782,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int codigo
         {
             get
@@ -790,7 +795,7 @@ namespace EntityFrameworkTest
                 {
                     OncodigoChanging(value);
                     ReportPropertyChanging("codigo");
-                    _codigo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _codigo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("codigo");
                     OncodigoChanged();
                 }
@@ -804,7 +809,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int dni
         {
             get
@@ -815,7 +820,7 @@ namespace EntityFrameworkTest
             {
                 Ondni_Changing(value);
                 ReportPropertyChanging("dni");
-                _dni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dni");
                 Ondni_Changed();
             }
@@ -828,7 +833,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string nombres
         {
             get
@@ -839,7 +844,7 @@ namespace EntityFrameworkTest
             {
                 OnnombresChanging(value);
                 ReportPropertyChanging("nombres");
-                _nombres = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _nombres = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("nombres");
                 OnnombresChanged();
             }
@@ -852,7 +857,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string apellidos
         {
             get
@@ -863,7 +868,7 @@ namespace EntityFrameworkTest
             {
                 OnapellidosChanging(value);
                 ReportPropertyChanging("apellidos");
-                _apellidos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _apellidos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("apellidos");
                 OnapellidosChanged();
             }
@@ -876,7 +881,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int celular
         {
             get
@@ -887,7 +892,7 @@ namespace EntityFrameworkTest
             {
                 OncelularChanging(value);
                 ReportPropertyChanging("celular");
-                _celular = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _celular = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("celular");
                 OncelularChanged();
             }
@@ -903,19 +908,19 @@ namespace EntityFrameworkTest
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Curso")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Curso")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Curso> Curso
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Curso> Curso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Curso>("DB_PresidentesModel.FK_Curso_Docente", "Curso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Curso>("DB_PresidentesModel.FK_Curso_Docente", "Curso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Curso>("DB_PresidentesModel.FK_Curso_Docente", "Curso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Curso>("DB_PresidentesModel.FK_Curso_Docente", "Curso", value);
                 }
             }
         }
@@ -928,8 +933,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Presidentes")]
-    public partial class Presidentes : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Presidentes")]
+    public partial class Presidentes : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Presidentes object.
@@ -945,7 +950,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int PRE_codigo
         {
             get
@@ -958,7 +963,7 @@ namespace EntityFrameworkTest
                 {
                     OnPRE_codigoChanging(value);
                     ReportPropertyChanging("PRE_codigo");
-                    _PRE_codigo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PRE_codigo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PRE_codigo");
                     OnPRE_codigoChanged();
                 }
@@ -972,7 +977,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string PRE_nombre
         {
             get
@@ -983,7 +988,7 @@ namespace EntityFrameworkTest
             {
                 OnPRE_nombreChanging(value);
                 ReportPropertyChanging("PRE_nombre");
-                _PRE_nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRE_nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRE_nombre");
                 OnPRE_nombreChanged();
             }
@@ -996,7 +1001,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string PRE_apellidos
         {
             get
@@ -1007,7 +1012,7 @@ namespace EntityFrameworkTest
             {
                 OnPRE_apellidosChanging(value);
                 ReportPropertyChanging("PRE_apellidos");
-                _PRE_apellidos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRE_apellidos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRE_apellidos");
                 OnPRE_apellidosChanged();
             }
@@ -1020,7 +1025,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string PRE_partido
         {
             get
@@ -1031,7 +1036,7 @@ namespace EntityFrameworkTest
             {
                 OnPRE_partidoChanging(value);
                 ReportPropertyChanging("PRE_partido");
-                _PRE_partido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PRE_partido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PRE_partido");
                 OnPRE_partidoChanged();
             }
@@ -1046,8 +1051,8 @@ namespace EntityFrameworkTest
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Usuarios")]
-    public partial class Usuarios : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DB_PresidentesModel", Name="Usuarios")]
+    public partial class Usuarios : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Usuarios object.
@@ -1063,7 +1068,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int USU_codigo
         {
             get
@@ -1076,7 +1081,7 @@ namespace EntityFrameworkTest
                 {
                     OnUSU_codigoChanging(value);
                     ReportPropertyChanging("USU_codigo");
-                    _USU_codigo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _USU_codigo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("USU_codigo");
                     OnUSU_codigoChanged();
                 }
@@ -1090,7 +1095,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string USU_nombre
         {
             get
@@ -1101,7 +1106,7 @@ namespace EntityFrameworkTest
             {
                 OnUSU_nombreChanging(value);
                 ReportPropertyChanging("USU_nombre");
-                _USU_nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USU_nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("USU_nombre");
                 OnUSU_nombreChanged();
             }
@@ -1114,7 +1119,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string USU_apellidos
         {
             get
@@ -1125,7 +1130,7 @@ namespace EntityFrameworkTest
             {
                 OnUSU_apellidosChanging(value);
                 ReportPropertyChanging("USU_apellidos");
-                _USU_apellidos = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USU_apellidos = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("USU_apellidos");
                 OnUSU_apellidosChanged();
             }
@@ -1138,7 +1143,7 @@ namespace EntityFrameworkTest
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string USU_edad
         {
             get
@@ -1149,7 +1154,7 @@ namespace EntityFrameworkTest
             {
                 OnUSU_edadChanging(value);
                 ReportPropertyChanging("USU_edad");
-                _USU_edad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _USU_edad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("USU_edad");
                 OnUSU_edadChanged();
             }
