@@ -36,26 +36,10 @@ namespace EntityFrameworkTest.Example
                 db.AddToAlumno_Curso(Alumno_Curso.CreateAlumno_Curso(2, 100, 11));
                 db.AddToAlumno_Curso(Alumno_Curso.CreateAlumno_Curso(3, 101, 10));
                 db.AddToAlumno_Curso(Alumno_Curso.CreateAlumno_Curso(4, 102, 12));
-                Presidentes presidente = Presidentes.CreatePresidentes(1);
-                presidente.PRE_nombre = "Fernando";
-                presidente.PRE_apellidos = "Belaunde";
-                presidente.PRE_partido = "Accion Popular";
-                db.AddToPresidentes(presidente);
-                presidente = Presidentes.CreatePresidentes(2);
-                presidente.PRE_nombre = "Valentin";
-                presidente.PRE_apellidos = "Paniagua";
-                presidente.PRE_partido = "Accion Popular";
-                db.AddToPresidentes(presidente);
-                Usuarios usuario = Usuarios.CreateUsuarios(1);
-                usuario.USU_nombre = "Rosa";
-                usuario.USU_apellidos = "Flores";
-                usuario.USU_edad = "31";
-                db.AddToUsuarios(usuario);
-                usuario = Usuarios.CreateUsuarios(2);
-                usuario.USU_nombre = "Pedro";
-                usuario.USU_apellidos = "Castro";
-                usuario.USU_edad = "45";
-                db.AddToUsuarios(usuario);
+                db.AddToPresidentes(new Presidentes { PRE_codigo = 1, PRE_nombre = "Fernando", PRE_apellidos = "Belaunde", PRE_partido = "Accion Popular" });
+                db.AddToPresidentes(new Presidentes { PRE_codigo = 2, PRE_nombre = "Valentin", PRE_apellidos = "Paniagua", PRE_partido = "Accion Popular" });
+                db.AddToUsuarios(new Usuarios { USU_codigo = 1, USU_nombre = "Rosa", USU_apellidos = "Flores", USU_edad = "31" });
+                db.AddToUsuarios(new Usuarios { USU_codigo = 2, USU_nombre = "Pedro", USU_apellidos = "Castro", USU_edad = "45" });
                 db.SaveChanges();
             }
 
