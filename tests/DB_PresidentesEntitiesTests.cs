@@ -18,7 +18,6 @@ namespace EntityFrameworkTest.Tests
 
         public DB_PresidentesEntitiesTests()
         {
-            SQLiteConnection.ClearAllPools();
             File.Delete("DB_Presidentes.db");
             using (var connection = new SQLiteConnection("Data Source=DB_Presidentes.db"))
             {
